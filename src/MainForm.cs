@@ -409,7 +409,7 @@ namespace ReaverKiller
             index = 7;
             lst.reset();
             stepN = 0;
-            label2.Text = "";
+            label2.Text = lst.lcount.ToString();
             button00.Show(); button01.Show(); button02.Show(); button03.Show();
             button04.Show(); button10.Show(); button11.Show(); button12.Show();
             button13.Show(); button20.Show(); button21.Show(); button22.Show();
