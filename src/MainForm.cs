@@ -130,39 +130,38 @@ namespace ReaverKiller
             if (lst.lcount != 0)
             {
                 index = j;
-                int[] l = new int[4];
-                l = lst.getComb(index);
+                int[] comb = lst.getComb(index);
                 // The feedback image goes to the row of the guess it answered (stepN - 1), and the
                 // new guess goes to row stepN. Past row 4 nothing is drawn.
                 switch (stepN)
                 {
                     case 1:
                         resultColor(buttonG00, result);
-                        buttCol(buttonG11, l[0]);
-                        buttCol(buttonG12, l[1]);
-                        buttCol(buttonG13, l[2]);
-                        buttCol(buttonG14, l[3]);
+                        buttCol(buttonG11, comb[0]);
+                        buttCol(buttonG12, comb[1]);
+                        buttCol(buttonG13, comb[2]);
+                        buttCol(buttonG14, comb[3]);
                         break;
                     case 2:
                         resultColor(buttonG10, result);
-                        buttCol(buttonG21, l[0]);
-                        buttCol(buttonG22, l[1]);
-                        buttCol(buttonG23, l[2]);
-                        buttCol(buttonG24, l[3]);
+                        buttCol(buttonG21, comb[0]);
+                        buttCol(buttonG22, comb[1]);
+                        buttCol(buttonG23, comb[2]);
+                        buttCol(buttonG24, comb[3]);
                         break;
                     case 3:
                         resultColor(buttonG20, result);
-                        buttCol(buttonG31, l[0]);
-                        buttCol(buttonG32, l[1]);
-                        buttCol(buttonG33, l[2]);
-                        buttCol(buttonG34, l[3]);
+                        buttCol(buttonG31, comb[0]);
+                        buttCol(buttonG32, comb[1]);
+                        buttCol(buttonG33, comb[2]);
+                        buttCol(buttonG34, comb[3]);
                         break;
                     case 4:
                         resultColor(buttonG30, result);
-                        buttCol(buttonG41, l[0]);
-                        buttCol(buttonG42, l[1]);
-                        buttCol(buttonG43, l[2]);
-                        buttCol(buttonG44, l[3]);
+                        buttCol(buttonG41, comb[0]);
+                        buttCol(buttonG42, comb[1]);
+                        buttCol(buttonG43, comb[2]);
+                        buttCol(buttonG44, comb[3]);
                         break;
                     default:
                         break;
