@@ -81,16 +81,16 @@ namespace ReaverKiller
             hist[stepN] = result;
             // The current guess and its feedback prune the list before the next guess is searched.
             lst.remove(index, result, 1);
-            int j=0;
-            int s=0;
+            int best=0;
+            int bestWorst=0;
             // 1296 is every combination of four pegs in six colours (6^4). Every index is scored
             // as a guess, not only the ones still possible.
             for (int i = 0; i < 1296; i++)
             {
-                // For candidate i, max ends as the smallest value remove returns over all scored
+                // For candidate i, worst ends as the smallest value remove returns over all scored
                 // feedback codes. 2000 is above 1296, so any count up to the list size replaces
                 // it.
-                int max = 2000;
+                int worst = 2000;
                 for (int k = 0; k < 40; k++)
                 {
                     // Keeps feedback codes whose two digits sum to at most 4, since hits plus
@@ -100,26 +100,26 @@ namespace ReaverKiller
                     if (k % 10 + (k - k % 10) / 10 < 5)
                     {
                         int res = lst.remove(i, k, 0);
-                        if (res < max)
+                        if (res < worst)
                         {
-                            max = res;
+                            worst = res;
                         }
                     }
                 }
                 // The candidate with the largest worst case wins. The strict comparison keeps the
                 // earliest index on ties.
-                if(max > s)
+                if(worst > bestWorst)
                 {
-                    s = max;
-                    j = i;
+                    bestWorst = worst;
+                    best = i;
                 }
                 // On a tie, a candidate still in the list displaces a best guess that is not in
                 // it, so the proposed guess can itself be the answer.
-                if (!lst.exist(j)){
-                    if(max == s && lst.exist(i))
+                if (!lst.exist(best)){
+                    if(worst == bestWorst && lst.exist(i))
                     {
-                        s = max;
-                        j = i;
+                        bestWorst = worst;
+                        best = i;
                     }
                 }
             }
@@ -129,7 +129,7 @@ namespace ReaverKiller
             // black and feedback input is hidden, leaving only Back or Restart.
             if (lst.lcount != 0)
             {
-                index = j;
+                index = best;
                 int[] comb = lst.getComb(index);
                 // The feedback image goes to the row of the guess it answered (stepN - 1), and the
                 // new guess goes to row stepN. Past row 4 nothing is drawn.
