@@ -184,9 +184,9 @@ namespace ReaverKiller
         /// The feedback code is hits × 10 + near-hits, e.g. 21 is two hits and one near-hit. Codes
         /// with no image leave the button unchanged.
         /// </summary>
-        private void resultColor(Button but, int index)
+        private void resultColor(Button but, int code)
         {
-            switch (index)
+            switch (code)
             {
                 case 0:
                     but.BackgroundImage = Properties.Resources._00;
@@ -236,9 +236,9 @@ namespace ReaverKiller
         /// <summary>
         /// Codes 0 to 5 are the six peg colours. 6 (black) only marks that no combination is left.
         /// </summary>
-        private void buttCol(Button but, int index)
+        private void buttCol(Button but, int code)
         {
-            switch (index)
+            switch (code)
             {
                 case 0:
                     but.BackColor = Color.Blue;
